@@ -1,0 +1,23 @@
+using UnityEngine;
+using StartApp;
+
+public class StartappExample : MonoBehaviour {
+
+	void Start () {
+		StartAppWrapper.init();
+		StartAppWrapper.loadAd();
+	}
+	
+	void Update () {
+	
+	}
+	public void ShowAds()
+	{
+		StartAppWrapper.showAd();
+		// Reload after showing so the next call has an ad ready.
+		StartAppWrapper.loadAd();
+	}
+	void OnGUI () {
+		StartAppWrapper.showSplash();
+	}
+}
