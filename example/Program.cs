@@ -1,4 +1,4 @@
-// Plays the engine's part: dotnet run -- LEVEL [kill|pause|ad]...
+// Plays the engine's part.
 using UnityEngine;
 
 static class Program

@@ -3,6 +3,8 @@ using StartApp;
 
 public class StartappExample : MonoBehaviour {
 
+	bool splashShown;
+
 	void Start () {
 		StartAppWrapper.init();
 		StartAppWrapper.loadAd();
@@ -18,6 +20,8 @@ public class StartappExample : MonoBehaviour {
 		StartAppWrapper.loadAd();
 	}
 	void OnGUI () {
-		StartAppWrapper.showSplash();
+		if (!splashShown)
+			StartAppWrapper.showSplash();
+		splashShown = true;
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only what the scripts and the example call.
+// Stand-in for the Unity engine.
 using System.Reflection;
 
 namespace UnityEngine;

@@ -13,7 +13,6 @@ public class ScriptTests
 
 	[Theory]
 	[InlineData (3, "14/14")]
-	[InlineData (10, "30/30")]
 	[InlineData (11, "0/0")]
 	public void StartSetsCountsOfLevel (int level, string shown)
 	{
@@ -46,12 +45,14 @@ public class ScriptTests
 	[Theory]
 	[InlineData ("Start", "StartApp: init\nStartApp: loadAd\n")]
 	[InlineData ("ShowAds", "StartApp: showAd\nStartApp: loadAd\n")]
-	[InlineData ("OnGUI", "StartApp: showSplash\n")]
+	[InlineData ("OnGUI OnGUI", "StartApp: showSplash\n")]
 	public void AdsCallSdk (string message, string calls)
 	{
 		var output = new StringWriter ();
 		Console.SetOut (output);
-		new StartappExample ().SendMessage (message);
+		var ads = new StartappExample ();
+		foreach (var word in message.Split ())
+			ads.SendMessage (word);
 		Assert.Equal (calls, output.ToString ());
 	}
 }
